@@ -16,9 +16,10 @@ namespace Brarovo.UI
             Text = edition.GetProductName();
             Size = new Size(1024, 768);
             NavigationPanel = new TreeView { Dock = DockStyle.Left, Width = 320, ShowLines = false };
+            var groupFont = new Font(Font, FontStyle.Bold);
             foreach (var group in edition.GetMenuGroups())
             {
-                var groupNode = new TreeNode(group.Title) { Name = group.Name, NodeFont = new Font(Font, FontStyle.Bold) };
+                var groupNode = new TreeNode(group.Title) { Name = group.Name, NodeFont = groupFont };
                 foreach (var item in group.Items)
                     groupNode.Nodes.Add(CreateNode(item));
                 NavigationPanel.Nodes.Add(groupNode);
