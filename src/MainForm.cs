@@ -16,6 +16,7 @@ namespace Brarovo.UI
             Text = edition.GetProductName();
             Size = new Size(1024, 768);
             NavigationPanel = new TreeView { Dock = DockStyle.Left, Width = 320, ShowLines = false };
+            labelFont = new Font(Font, FontStyle.Italic);
             var groupFont = new Font(Font, FontStyle.Bold);
             foreach (var group in edition.GetMenuGroups())
             {
@@ -28,6 +29,8 @@ namespace Brarovo.UI
             Controls.Add(NavigationPanel);
         }
 
+        private readonly Font labelFont;
+
         public TreeView NavigationPanel { get; }
 
         private TreeNode CreateNode(BaseMenuItem item)
@@ -35,7 +38,7 @@ namespace Brarovo.UI
             if (item is MenuSeparator)
                 return new TreeNode(new string('-', 30)) { ForeColor = SystemColors.GrayText };
             if (item is MenuPermSubGroupLabel)
-                return new TreeNode(item.Caption) { ForeColor = SystemColors.GrayText, NodeFont = new Font(Font, FontStyle.Italic) };
+                return new TreeNode(item.Caption) { ForeColor = SystemColors.GrayText, NodeFont = labelFont };
             return new TreeNode(item.Caption);
         }
     }
