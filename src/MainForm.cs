@@ -1,13 +1,15 @@
 using System.Drawing;
 using System.Windows.Forms;
+using Brarovo.Framework.UI.Common;
 using Brarovo.UI.Common.BL.UI.ChangeMenu;
 using Brarovo.UI.Editions;
+using Brarovo.UI.StartPage;
 
 namespace Brarovo.UI
 {
     /// <summary>
     /// The main window: titled with the edition's product name, with the edition's navigation
-    /// panel on the left.
+    /// panel on the left and the start page with its news tab on the right.
     /// </summary>
     public class MainForm : Form
     {
@@ -26,12 +28,22 @@ namespace Brarovo.UI
                 NavigationPanel.Nodes.Add(groupNode);
             }
             NavigationPanel.ExpandAll();
+            var newsTab = new NewsGridTab("News");
+            var newsControl = newsTab.CreateControl();
+            newsControl.Dock = DockStyle.Fill;
+            StartPage = new TabControl { Dock = DockStyle.Fill };
+            StartPage.TabPages.Add(new TabPage(newsTab.Caption) { Name = newsTab.GetTabPageId(), Controls = { newsControl } });
+            Controls.Add(StartPage);
             Controls.Add(NavigationPanel);
+            Load += (sender, e) => newsTab.LoadData(newsControl);
+            FormClosing += (sender, e) => e.Cancel = !((ICheckForClose) newsControl).CheckForClose();
         }
 
         private readonly Font labelFont;
 
         public TreeView NavigationPanel { get; }
+
+        public TabControl StartPage { get; }
 
         private TreeNode CreateNode(BaseMenuItem item)
         {
