@@ -227,7 +227,6 @@ namespace Brarovo.UI.Editions
                         NavigationPanelFullHelper.ReportNotSoldItems,
                         NavigationPanelFullHelper.ReportSalesOlap,
                         NavigationPanelFullHelper.ReportCheque,
-                        NavigationPanelFullHelper.ReportSuppliersPriceList,
                         NavigationPanelFullHelper.ReportGroupCounteragents,
                         NavigationPanelFullHelper.ReportUser,
                         NavigationPanelFullHelper.ReportSalary,

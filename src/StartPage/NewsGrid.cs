@@ -74,17 +74,19 @@ namespace Brarovo.UI.StartPage
 
         private void SetNews()
         {
-            lock (locker)
-            {
-                // The flag is read under the same lock Close takes, so once Close returns no
-                // refresh that arrives later can touch the grid.
-                if (!isClosed)
-                    this.InvokeIfNeeded(() =>
-                    {
-                        gridNews.DataSource = newsManager.GetLoadedNews();
-                        gridNews.RefreshDataSource();
-                    });
-            }
+            // The flag is read again on the UI thread under the same lock Close takes, so once Close
+            // returns no refresh that arrives later can touch the grid, and no refresh holds the
+            // lock while it waits for the UI thread.
+            if (!isClosed)
+                this.InvokeIfNeeded(() =>
+                {
+                    lock (locker)
+                        if (!isClosed)
+                        {
+                            gridNews.DataSource = newsManager.GetLoadedNews();
+                            gridNews.RefreshDataSource();
+                        }
+                });
         }
 
         private void gridViewNews_RowStyle(object sender, RowStyleEventArgs e)

@@ -15,7 +15,7 @@ namespace Brarovo.UI.Tests
             "Counteragents", "Reports", "DiscountSystem", "DataExchange", "Administration"
         };
 
-        private static readonly int[] EntryCounts = { 14, 34, 19, 6, 16, 11, 28, 1, 7, 16 };
+        private static readonly int[] EntryCounts = { 14, 34, 19, 6, 16, 11, 27, 1, 7, 16 };
 
         [Fact]
         public void StartTitlesTheWindowAndShowsTheMenuGroups()

@@ -62,6 +62,34 @@ namespace Brarovo.UI.Tests
             Assert.Same(shownNews, grid.DataSource);
         }
 
+        [Fact]
+        public void ClosingTheWindowWhileARefreshWaitsForItDoesNotHang()
+        {
+            // The window runs on a thread of its own, so that a hang fails this test and not the run.
+            Exception failure = null;
+            var windowThread = new Thread(() =>
+            {
+                try
+                {
+                    WithNews(grid =>
+                    {
+                        // The window may be gone by the time this refresh reaches it.
+                        var refresh = new Thread(() => { try { NewsManager.Instance.RefreshSync(); } catch (Exception) { } }) { IsBackground = true };
+                        refresh.Start();
+                        while ((refresh.ThreadState & ThreadState.WaitSleepJoin) == 0)
+                            Thread.Sleep(1);
+                    });
+                }
+                catch (Exception exception)
+                {
+                    failure = exception;
+                }
+            }) { IsBackground = true };
+            windowThread.Start();
+            Assert.True(windowThread.Join(TimeSpan.FromSeconds(10)), "closing the window hung");
+            Assert.Null(failure);
+        }
+
         /// <summary>Starts the main window, waits until its news tab shows the feed, checks it and closes the window.</summary>
         private static BrarovoGrid WithNews(Action<BrarovoGrid> check)
         {
