@@ -91,12 +91,12 @@ namespace Brarovo.UI.StartPage
 
         private void gridViewNews_RowStyle(object sender, RowStyleEventArgs e)
         {
-            var order = gridViewNews.GetRow<NewsRecord>(e.RowHandle);
+            var newsRecord = gridViewNews.GetRow<NewsRecord>(e.RowHandle);
             // Handles that map to no NewsRecord, such as when no data is bound, keep the default
             // style.
-            if (order == null)
+            if (newsRecord == null)
                 return;
-            SetAppearanceByPriority(e.Appearance, order.Priority);
+            SetAppearanceByPriority(e.Appearance, newsRecord.Priority);
         }
         private static void SetAppearanceByPriority(AppearanceObject appearance, int priority)
         {
