@@ -6,7 +6,6 @@ using Brarovo.UI.Common.BL.UI.ChangeMenu;
 using Brarovo.UI.Properties;
 using Brarovo.BackApi.Core;
 using Brarovo.Data;
-using Object = System.Object;
 
 namespace Brarovo.UI.Editions
 {
